@@ -1,0 +1,10 @@
+namespace LORRIVEX.Comms.AccessEngine.Data.DoorController.Commands
+{
+    class CardIdentificationRequest
+    {
+        public CardIdentificationRequest()
+        {
+
+        }
+    }
+}
