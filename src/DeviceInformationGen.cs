@@ -85,4 +85,10 @@ namespace LORRIVEX.Comms.AccessEngine.Data
           System.String RemoteLocation { get;  }
           System.UInt32 RemotePort { get;  }
       }
+      /// <summary>
+      /// Extension of a mobile device; it has no members yet.
+      /// </summary>
+      public interface IDeviceInformationMobile
+      {
+      }
 }

@@ -1,7 +1,6 @@
 using LORRIVEX.Comms.Devices.Access;
 using LORRIVEX.Comms.Devices.Access.EventArguments;
 using LORRIVEX.Comms.Devices.Access.Results;
-using LORRIVEX.Utils.Interfaces;
 using LORRIVEX.Utils.Attributes;
 using LORRIVEX.Utils.Enums;
 

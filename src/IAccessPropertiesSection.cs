@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using LORRIVEX.Utils.Interfaces;
 using LORRIVEX.Comms.DeviceScanner;
 using LORRIVEX.Comms.Devices.Access;
 

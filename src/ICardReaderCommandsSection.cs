@@ -1,13 +1,11 @@
 using LORRIVEX.Comms.Devices;
 using LORRIVEX.Comms.Devices.DataCarriers;
-using LORRIVEX.Comms.Devices.Interfaces;
 using LORRIVEX.Comms.Devices.ISO;
 using LORRIVEX.Comms.Devices.Mifare;
 using LORRIVEX.Comms.LEGIC;
 using LORRIVEX.Logging;
 using LORRIVEX.Utils.Attributes;
 using LORRIVEX.Utils.Enums;
-using LORRIVEX.Utils.Message;
 using System;
 using System.Linq;
 

@@ -1,6 +1,5 @@
 using LORRIVEX.Comms.Devices;
 using LORRIVEX.Comms.Devices.Mifare;
-using LORRIVEX.Comms.Devices.Mifare.Segments;
 using LORRIVEX.Utils.Attributes;
 using LORRIVEX.Utils.Enums;
 using System.Linq;

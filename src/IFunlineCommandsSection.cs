@@ -3,7 +3,6 @@ namespace LORRIVEX.Comms.AccessEngine.Data {
 	using System.Collections.Generic;
 	using System.Linq;
 
-	using LORRIVEX.Utils.Globals;
 	using LORRIVEX.Utils;
 	using LORRIVEX.Utils.Attributes;
 	using LORRIVEX.Utils.Enums;

@@ -1,4 +1,3 @@
-using LORRIVEX.Comms.DeviceScanner.Data;
 using LORRIVEX.Comms.Devices.FunLine;
 using LORRIVEX.Comms.Devices.FunLine.EventArguments;
 using LORRIVEX.Comms.Devices.FunLine.Results;

@@ -3,9 +3,8 @@ using System.Collections.Generic;
 using LORRIVEX.Utils.Attributes;
 using LORRIVEX.Utils.Enums;
 
-using EnumsValues = LORRIVEX.Utils.Enums.LORRIVEXEnumsValues;
 
-using LORRIVEX.Comms.Devices.CardReadersHelper;
+using static LORRIVEX.Comms.Devices.CardReadersHelper;
 
 namespace LORRIVEX.Comms.AccessEngine.Data
 {

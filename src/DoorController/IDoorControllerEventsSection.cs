@@ -1,5 +1,4 @@
 using LORRIVEX.Comms.AccessEngine.Data.DoorController.Classes;
-using LORRIVEX.Comms.AccessEngine.Endpoints.General;
 using LORRIVEX.Utils.Attributes;
 using LORRIVEX.Utils.Enums;
 using System;

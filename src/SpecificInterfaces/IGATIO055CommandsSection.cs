@@ -1,4 +1,3 @@
-using LORRIVEX.Comms.AccessEngine.Endpoints.General;
 using LORRIVEX.Comms.Devices.G7.Helpers.NetLock_Helpers;
 using LORRIVEX.Utils.Attributes;
 using LORRIVEX.Utils.Enums;
