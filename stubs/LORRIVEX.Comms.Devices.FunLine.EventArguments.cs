@@ -1,5 +1,5 @@
 // Stand-in for the maker's library LORRIVEX.Comms.Devices.FunLine.EventArguments: the two bases of the
-// door controller event arguments keep what they are given; the other types are only named by src/.
+// door controller event arguments keep the extra information they are given; the other types are only named by src/.
 using System;
 using LORRIVEX.Comms.Devices.DataCarriers;
 
@@ -9,19 +9,9 @@ namespace LORRIVEX.Comms.Devices.FunLine.EventArguments
     {
         public ActionStartedEventArguments(FunLineHelper.TerminalReaderType readerType, CardTypes cardType, bool isValidData, string cardNumber, SegmentBase[] cardData, byte[] extraInformation)
         {
-            ReaderType = readerType;
-            CardType = cardType;
-            IsValidData = isValidData;
-            CardNumber = cardNumber;
-            CardData = cardData;
             ExtraInformation = extraInformation;
         }
 
-        public FunLineHelper.TerminalReaderType ReaderType { get; }
-        public CardTypes CardType { get; }
-        public bool IsValidData { get; }
-        public string CardNumber { get; }
-        public SegmentBase[] CardData { get; }
         public byte[] ExtraInformation { get; }
     }
 
@@ -29,19 +19,9 @@ namespace LORRIVEX.Comms.Devices.FunLine.EventArguments
     {
         public CardIdentificationEventArguments(FunLineHelper.TerminalReaderType readerType, CardTypes cardType, bool isValidData, string cardNumber, SegmentBase[] cardData, byte[] extraInformation)
         {
-            ReaderType = readerType;
-            CardType = cardType;
-            IsValidData = isValidData;
-            CardNumber = cardNumber;
-            CardData = cardData;
             ExtraInformation = extraInformation;
         }
 
-        public FunLineHelper.TerminalReaderType ReaderType { get; }
-        public CardTypes CardType { get; }
-        public bool IsValidData { get; }
-        public string CardNumber { get; }
-        public SegmentBase[] CardData { get; }
         public byte[] ExtraInformation { get; }
 
         /// <summary>
