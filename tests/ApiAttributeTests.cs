@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Reflection;
 using LORRIVEX.Comms.AccessEngine.Data.DoorController;
+using LORRIVEX.Comms.AccessEngine.Data.SpecificInterfaces;
 using LORRIVEX.Utils.Attributes;
 using LORRIVEX.Utils.Enums;
 using Xunit;
@@ -94,7 +95,8 @@ namespace LORRIVEX.Comms.AccessEngine.Data.Tests
         .Where(a => a != null)
         .ToList();
 
-      Assert.Equal(317, operations.Count);
+      Assert.Equal(318, operations.Count);
+      Assert.All(typeof(IGATIO055CommandsSection).GetMethods(), m => Assert.NotNull(Api(m)));
       Assert.All(operations, a =>
       {
         Assert.False(string.IsNullOrEmpty(a.MethodName));

@@ -70,6 +70,14 @@ namespace LORRIVEX.Comms.AccessEngine.Data.SpecificInterfaces
     /// The attribute strings "1" and "True" give the defaults for relayNumber and isActive.
     /// pulseInSeconds has no default string and, as a ushort, ranges from 0 to 65535 seconds.
     /// </summary>
+    [LORRIVEXApiMethod(DestinationType = LORRIVEXApiOperationType.SynchronousRequest, MethodName = "Set Relay state", CategoryName = "GATIO055 / Commands",
+      EndPointType = LORRIVEXApiType.DataAccess, AccessEngineMethodName = "NL_SetRelayStateRequest", RequiredDeviceTypes = new string[]
+      {        
+        "GATIO055"
+      },
+      ResponseAccessEngineMethodName = "NL_SetRelayStateResponse",
+      ProvidesStandardReturnValue = true
+    )]
     bool SetRelayState (
      [LORRIVEXApiParameter(LORRIVEXApiRestLocation.Body, "", "", "", "", false, "dcdevicecommand", true, false, "")] IDeviceInformation device,
      [LORRIVEXApiParameter(LORRIVEXApiRestLocation.Body, "", "", "", "1", false, "", true, false, "")] byte relayNumber,
