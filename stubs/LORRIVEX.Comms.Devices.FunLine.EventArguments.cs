@@ -1,5 +1,6 @@
 // Stand-in for the maker's library LORRIVEX.Comms.Devices.FunLine.EventArguments: the two bases of the
-// door controller event arguments keep the extra information they are given; the other types are only named by src/.
+// door controller event arguments (the card identification one keeps the extra information it is given);
+// the other types are only named by src/.
 using System;
 using LORRIVEX.Comms.Devices.DataCarriers;
 
@@ -9,10 +10,7 @@ namespace LORRIVEX.Comms.Devices.FunLine.EventArguments
     {
         public ActionStartedEventArguments(FunLineHelper.TerminalReaderType readerType, CardTypes cardType, bool isValidData, string cardNumber, SegmentBase[] cardData, byte[] extraInformation)
         {
-            ExtraInformation = extraInformation;
         }
-
-        public byte[] ExtraInformation { get; }
     }
 
     public class CardIdentificationEventArguments : EventArgs
