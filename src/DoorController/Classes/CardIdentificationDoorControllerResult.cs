@@ -372,10 +372,10 @@ namespace LORRIVEX.Comms.AccessEngine.Data.DoorController.Classes
               // example, 300 becomes 00 00 01 2C.
               statusCode = 0xDF;
               this._onTimeData = new byte[16];
-              byte[] length = BitConverter.GetBytes(this._onTimeRelay1);
-              Array.Reverse(length);
-              Array.Copy(length, 0, this._onTimeData, 0, 4);
-              byte[] buffer = BitConverter.GetBytes(this._onTimeRelay2);
+              byte[] buffer = BitConverter.GetBytes(this._onTimeRelay1);
+              Array.Reverse(buffer);
+              Array.Copy(buffer, 0, this._onTimeData, 0, 4);
+              buffer = BitConverter.GetBytes(this._onTimeRelay2);
               Array.Reverse(buffer);
               Array.Copy(buffer, 0, this._onTimeData, 4, 4);
               buffer = BitConverter.GetBytes(this._onTimeRelay3);
