@@ -27,9 +27,6 @@ namespace LORRIVEX.Utils.Enums
         Rest
     }
 
-    /// <summary>
-    /// None is the zero member: callers write default(LORRIVEXApiRestLocation) for it.
-    /// </summary>
     public enum LORRIVEXApiRestLocation
     {
         None = 0,
