@@ -20,7 +20,7 @@ namespace LORRIVEX.Comms.AccessEngine.Data
            /// <param name="sender">The card reader that detected the card</param>
            /// <param name="args">Additional informations about the card</param>
            [LORRIVEXApiMethod(LORRIVEXApiOperationType.Notification, @"Card detected", @"Card Readers / Events", LORRIVEXApiType.Public, "CR_CardDetectedNotification", compatibileDevices: new string[] { "LORRIVEXWriter5200", "LORRIVEXWriter5250", "LORRIVEXWriter5300", "LORRIVEXWriter5310", "LORRIVEXWriter5350", "LORRIVEXWriter6000F", "LORRIVEXWriter6000ISO" })]
-           void CardDetectedNotification([LORRIVEXApiParameter(LORRIVEXApiRestLocation.Query, "", "", "", "", false, "dcdeviceevent", false, false, "")]IDeviceInformation sender, [LORRIVEXApiParameter(LORRIVEXApiRestLocation.Query, "", "", "", "", false, "", false, true, "")]global::LORRIVEX.Comms.Devices.CardReadersHelper.CardDetectedEventArgs args);
+           void CardDetectedNotification([LORRIVEXApiParameter(LORRIVEXApiRestLocation.Query, "", "", "", "", false, "dcdeviceevent", false, false, "")]IDeviceInformation sender, [LORRIVEXApiParameter(LORRIVEXApiRestLocation.Query, "", "", "", "", false, "", false, true, "")]CardReadersHelper.CardDetectedEventArgs args);
 
            #endregion
 
