@@ -648,7 +648,7 @@ namespace LORRIVEX.Comms.AccessEngine.Data
 
         #endregion
 
-        #region Get/write offing 1 1 info
+        #region Get/write offline info
 
         /// <summary>
         /// Get offline 2 info
@@ -743,7 +743,7 @@ namespace LORRIVEX.Comms.AccessEngine.Data
         [LORRIVEXApiMethod(LORRIVEXApiOperationType.Get, "Search temporary segment", "Card Readers / Advanced commands", LORRIVEXApiType.Device, "CR_SearchTemporarySegmentRequest", new String[] { "LORRIVEXWriter5200", "LORRIVEXWriter5250" }, "CR_SearchTemporarySegmentResponse")]
         Byte[] SearchTemporarySegment([LORRIVEXApiParameter(LORRIVEXApiRestLocation.None, "dcdevicecommand", IsRequired = true)] IDeviceInformation device, [LORRIVEXApiParameter(LORRIVEXApiRestLocation.None, "", IsRequired = true)] UInt16 pin);
 
-        #endregion;
+        #endregion
 
         #region Read segment block and write segment block data with CRC
         
@@ -909,7 +909,7 @@ namespace LORRIVEX.Comms.AccessEngine.Data
 
         #endregion
 
-        #region Get/write offing 1 1 advant info
+        #region Get/write offline advant info
 
         /// <summary>
         /// Get offline 2 advant info
